@@ -4,6 +4,16 @@ using System.Xml;
 namespace RegExBuilder
 {
 	/// <summary>
+	/// The element whose text ReadFromStream is reading.
+	/// </summary>
+	internal enum HandlesInElement
+	{
+		PlainText,
+		RegEx,
+		TargetText,
+		Options
+	}
+	/// <summary>
 	/// Defines a RegExDoc document, its data, and how to load and save it.
 	/// </summary>
 	///
