@@ -26,6 +26,9 @@ namespace RegExBuilder
         public RegexForm()
 		{
 			InitializeComponent();
+            // SetDirty builds the title from sAppName, so it is taken from the designer's title
+            // before loading the default document can mark the document dirty.
+            sAppName = this.Text;
             // A monospace font keeps regex and target text aligned. The minimum height of font
             // height + 6 keeps one line visible.
             rtbRegex.Font = new Font(FontFamily.GenericMonospace, 14.0f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -102,10 +105,6 @@ namespace RegExBuilder
 
             CreateExamplesMenu();
             CreateCommonExpressionsMenu();
-
-            // SetDirty builds the title from sAppName, which is empty before this line. Any dirty
-            // change before this point would produce a title of just "*".
-            sAppName = this.Text;
 		}
 
 		public string GetRegularExpressionAsString()
