@@ -717,7 +717,6 @@ namespace RegExBuilder
 
             // insert string into RegExp
             nFirstInst = sStringBefore.Length;
-            nSecondInst = nFirstInst + s.Length;
             // Setting Text raises rtbRegex_TextChanged, which marks the document dirty and re-runs
             // the match.
             this.rtbRegex.Text = sStringBefore + s + sStringAfter;
