@@ -18,6 +18,8 @@ namespace RegExBuilder.Tests
 		RegexForm theForm;
 		RichTextBox rtbRegex;
 		RichTextBox rtbTargetText;
+		// The option check boxes, in the bit order of the saved file.
+		static readonly string[] aOptionNames = { "CultureInvariant", "ExplicitCapture", "IgnoreWhitespace", "RightToLeft", "Singleline", "ECMAScript", "IgnoreCase", "Multiline" };
 
 		public RegexFormTests()
 		{
@@ -184,14 +186,14 @@ namespace RegExBuilder.Tests
 		[Fact]
 		public void NewClearsBothBoxesAndEveryOption()
 		{
-			foreach (string sName in new[] { "CultureInvariant", "ExplicitCapture", "IgnoreWhitespace", "RightToLeft", "Singleline", "IgnoreCase", "Multiline", "ECMAScript" })
+			foreach (string sName in aOptionNames)
 			{
 				Option(sName).Checked = true;
 			}
 			Click("File", "New");
 			Assert.Equal("", rtbRegex.Text);
 			Assert.Equal("", rtbTargetText.Text);
-			Assert.DoesNotContain(theForm.Controls.Find("tableLayoutPanel6", true)[0].Controls.OfType<CheckBox>(), box => box.Checked);
+			Assert.DoesNotContain(aOptionNames, sName => Option(sName).Checked);
 		}
 
 		[Fact]
@@ -235,13 +237,12 @@ namespace RegExBuilder.Tests
 		[Fact]
 		public void OptionBitsFollowTheSavedLayout()
 		{
-			string[] aBitNames = { "CultureInvariant", "ExplicitCapture", "IgnoreWhitespace", "RightToLeft", "Singleline", "ECMAScript", "IgnoreCase", "Multiline" };
 			MethodInfo decodeOptions = typeof(RegexForm).GetMethod("decodeOptions", BindingFlags.Instance | BindingFlags.NonPublic);
 			MethodInfo encodeOptions = typeof(RegexForm).GetMethod("encodeOptions", BindingFlags.Instance | BindingFlags.NonPublic);
-			for (int nBit = 0; nBit < aBitNames.Length; ++nBit)
+			for (int nBit = 0; nBit < aOptionNames.Length; ++nBit)
 			{
 				decodeOptions.Invoke(theForm, new object[] { 1 << nBit });
-				Assert.Equal(new[] { aBitNames[nBit] }, aBitNames.Where(sName => Option(sName).Checked));
+				Assert.Equal(new[] { aOptionNames[nBit] }, aOptionNames.Where(sName => Option(sName).Checked));
 				Assert.Equal(1 << nBit, encodeOptions.Invoke(theForm, null));
 			}
 		}
