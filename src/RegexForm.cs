@@ -757,9 +757,8 @@ namespace RegExBuilder
         private void copyRegularExpressionToClipboard_Click(object sender, EventArgs e)
         {
             string sRegularExpression = GetRegularExpressionAsString();
-            // Clipboard.SetText throws ArgumentNullException for an empty string, so this throws
-            // when the regex box is empty.
-            System.Windows.Forms.Clipboard.SetText(sRegularExpression);
+            if (sRegularExpression.Length > 0)
+                System.Windows.Forms.Clipboard.SetText(sRegularExpression);
         }
 
         private void copyCSConstructorToClipboard_Click(object sender, EventArgs e)
@@ -797,6 +796,8 @@ namespace RegExBuilder
                 mCurrentDoc.nOptions = this.encodeOptions();
 
                 mCurrentDoc.Save(fs);
+                sCurrentFileName = sPath;
+                SetDirty(false);
             }
         }
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -206,6 +207,8 @@ namespace RegExBuilder.Tests
 		[Fact]
 		public void CopyPutsTheRegexAndTheConstructorOnTheClipboard()
 		{
+			rtbRegex.Text = "";
+			Assert.Null(Record.Exception(() => Click("Copy", "Copy RE to Clipboard")));
 			rtbRegex.Text = "a\"b";
 			Option("IgnoreCase").Checked = true;
 			Option("Multiline").Checked = true;
@@ -245,6 +248,33 @@ namespace RegExBuilder.Tests
 				Assert.Equal(new[] { aOptionNames[nBit] }, aOptionNames.Where(sName => Option(sName).Checked));
 				Assert.Equal(1 << nBit, encodeOptions.Invoke(theForm, null));
 			}
+		}
+
+		[Fact]
+		public void SaveKeepsTheNameAndClearsTheMark()
+		{
+			string sPath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			rtbRegex.Text = "a";
+			typeof(RegexForm).GetMethod("saveRegEx", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(theForm, new object[] { sPath });
+			Assert.Equal("RegEx Builder", theForm.Text);
+
+			// A Save dialog would be a second open form; it is closed and noted.
+			bool bDialog = false;
+			EventHandler onIdle = (sender, e) =>
+			{
+				foreach (Form theDialog in Application.OpenForms.Cast<Form>().Where(f => f != theForm).ToArray())
+				{
+					bDialog = true;
+					theDialog.Close();
+				}
+			};
+			Application.Idle += onIdle;
+			rtbRegex.Text = "b";
+			Click("File", "Save");
+			Application.Idle -= onIdle;
+			Assert.False(bDialog);
+			Assert.Equal("b", new RegExDoc(sPath).sRegEx);
+			File.Delete(sPath);
 		}
 
 		[Fact]
