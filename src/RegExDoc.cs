@@ -36,11 +36,13 @@ namespace RegExBuilder
 			sTargetText = "";
 			sRegEx = "";
 			nOptions = 0;
-			FileStream myStream = new FileStream(fileName, FileMode.Open);
-			if (myStream != null)
+			using (FileStream myStream = new FileStream(fileName, FileMode.Open))
 			{
-				ReadFromStream(myStream);
-			}//if null
+				if (myStream != null)
+				{
+					ReadFromStream(myStream);
+				}//if null
+			}
 		}
 		public RegExDoc(Stream myStream)
 		{
@@ -94,8 +96,8 @@ namespace RegExBuilder
 								sTargetText = myTextReader.Value;
 								break;
 							case HandlesInElement.Options:
-								// Non-numeric text throws FormatException and leaves the stream
-								// open.
+								// Non-numeric text throws FormatException and leaves the caller's
+								// stream open; the file constructor closes its own.
 								nOptions = Int32.Parse(myTextReader.Value);
 								break;
 						}//switch element

@@ -663,8 +663,9 @@ namespace RegExBuilder
         private void InsertExpression(string s)
         {
             // Example items carry a "file:" tag. The regex stored in that file is what gets
-            // inserted.
-            if (s.StartsWith(this.sFilePrefix))
+            // inserted as it stands: its "@" characters are not markers.
+            bool bFromFile = s.StartsWith(this.sFilePrefix);
+            if (bFromFile)
             {
                 String sFilePath = s.Substring(this.sFilePrefix.Length);
                 RegExDoc doc = new RegExDoc(sFilePath);
@@ -680,7 +681,7 @@ namespace RegExBuilder
             string sSubString    = this.rtbRegex.Text.Substring(nInputPosition,nInputLength);
             // manual substitute
             // find first expression marker
-            int nFirstInst = s.IndexOf('@');
+            int nFirstInst = bFromFile ? -1 : s.IndexOf('@');
             int nSecondInst = -1;
             if (nFirstInst > -1)
             {
@@ -713,7 +714,8 @@ namespace RegExBuilder
                 s = s.Replace("@name@", sNewName.Trim("<>".ToCharArray()));
             }
             // remove special markers
-            s = s.Replace("@", "");
+            if (!bFromFile)
+                s = s.Replace("@", "");
 
             // insert string into RegExp
             nFirstInst = sStringBefore.Length;
@@ -822,11 +824,10 @@ namespace RegExBuilder
 
         private void openRegEx(String sPath)
         {
-            // Suppresses dirty marking while the loaded text is assigned. Callers reset the dirty
-            // state themselves afterwards.
-            this.bIgnoreTextChanges = true;
-
+            // Suppresses dirty marking while the loaded text is assigned, once the file has been
+            // read. Callers reset the dirty state themselves afterwards.
             mCurrentDoc = new RegExDoc(sPath);
+            this.bIgnoreTextChanges = true;
 
             this.rtbRegex.Text = mCurrentDoc.sRegEx;
             this.rtbTargetText.Text = mCurrentDoc.sTargetText;
@@ -847,7 +848,7 @@ namespace RegExBuilder
         }
         private void OpenExample_Click(object sender, EventArgs e)
         {
-            // CheckSaveDoc returns false only when the user cancels the save prompt.
+            // CheckSaveDoc returns false when the user cancels the save prompt or the Save As dialog.
             if (!CheckSaveDoc())
                 return;
 
@@ -855,6 +856,8 @@ namespace RegExBuilder
             String sFilePath = ExtractFileName(sParam);
 
             this.openRegEx(sFilePath);
+            // An example has no file of the user's, so Save asks for a name.
+            sCurrentFileName = "";
             SetDirty(false);
         }
 
@@ -882,9 +885,10 @@ namespace RegExBuilder
                 switch (theResult)
                 {
                     case System.Windows.Forms.DialogResult.Yes:
-                        // Returns true after the save attempt, so the caller goes ahead.
+                        // The caller goes ahead only if the save happened; cancelling the Save As
+                        // dialog leaves the document dirty and cancels the caller too.
                         saveToolStripMenuItem_Click(null, null);
-                        return true;
+                        return !bDirty;
                     case System.Windows.Forms.DialogResult.No:
                         return true;
                     case System.Windows.Forms.DialogResult.Cancel:
@@ -930,6 +934,9 @@ namespace RegExBuilder
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!CheckSaveDoc())
+                return;
+
             // clear regex
             this.rtbTargetText.Text = "";
             this.rtbRegex.Text = "";
@@ -944,6 +951,7 @@ namespace RegExBuilder
             this.checkMultiline.Checked = false;
             // forget about the last file
             sCurrentFileName = "";
+            SetDirty(false);
         }
 
         private void splitContainerLower_SplitterMoved_1(object sender, SplitterEventArgs e)

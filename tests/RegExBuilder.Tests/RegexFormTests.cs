@@ -57,6 +57,45 @@ namespace RegExBuilder.Tests
 			Application.DoEvents();
 		}
 
+		/* Function: Answer
+		 *   Runs a step, gives each dialog that it opens the next answer, and returns how many
+		 *   dialogs opened.
+		 */
+		int Answer(Action theStep, params DialogResult[] aAnswers)
+		{
+			int nDialogs = 0;
+			Form theLastDialog = null;
+			EventHandler onIdle = (sender, e) =>
+			{
+				Form theDialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != theForm && f != theLastDialog);
+				if (theDialog != null)
+				{
+					theLastDialog = theDialog;
+					theDialog.DialogResult = nDialogs < aAnswers.Length ? aAnswers[nDialogs] : DialogResult.Cancel;
+					++nDialogs;
+				}
+			};
+			Application.Idle += onIdle;
+			theStep();
+			Application.Idle -= onIdle;
+			return nDialogs;
+		}
+
+		/* Function: WriteDoc
+		 *   Writes a saved file with this regex and options text to a temporary path.
+		 */
+		string WriteDoc(string sRegEx, string sOptions)
+		{
+			string sPath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			File.WriteAllText(sPath, "<?xml version=\"1.0\"?><RegEx><RegularExpression>" + sRegEx + "</RegularExpression><Options>" + sOptions + "</Options></RegEx>");
+			return sPath;
+		}
+
+		object CallForm(string sMethod, params object[] aArgs)
+		{
+			return typeof(RegexForm).GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(theForm, aArgs);
+		}
+
 		string[][] MatchRows()
 		{
 			return Find<ListView>("lvMatches").Items.Cast<ListViewItem>()
@@ -185,16 +224,22 @@ namespace RegExBuilder.Tests
 		}
 
 		[Fact]
-		public void NewClearsBothBoxesAndEveryOption()
+		public void NewAsksToSaveThenClearsBothBoxesAndEveryOption()
 		{
+			// Yes to saving, then cancelling the Save As dialog, keeps the work.
+			rtbRegex.Text = "x";
+			Assert.Equal(2, Answer(() => Click("File", "New"), DialogResult.Yes, DialogResult.Cancel));
+			Assert.Equal("x", rtbRegex.Text);
+
 			foreach (string sName in aOptionNames)
 			{
 				Option(sName).Checked = true;
 			}
-			Click("File", "New");
+			Assert.Equal(1, Answer(() => Click("File", "New"), DialogResult.No));
 			Assert.Equal("", rtbRegex.Text);
 			Assert.Equal("", rtbTargetText.Text);
 			Assert.DoesNotContain(aOptionNames, sName => Option(sName).Checked);
+			Assert.Equal("RegEx Builder", theForm.Text);
 		}
 
 		[Fact]
@@ -240,13 +285,11 @@ namespace RegExBuilder.Tests
 		[Fact]
 		public void OptionBitsFollowTheSavedLayout()
 		{
-			MethodInfo decodeOptions = typeof(RegexForm).GetMethod("decodeOptions", BindingFlags.Instance | BindingFlags.NonPublic);
-			MethodInfo encodeOptions = typeof(RegexForm).GetMethod("encodeOptions", BindingFlags.Instance | BindingFlags.NonPublic);
 			for (int nBit = 0; nBit < aOptionNames.Length; ++nBit)
 			{
-				decodeOptions.Invoke(theForm, new object[] { 1 << nBit });
+				CallForm("decodeOptions", 1 << nBit);
 				Assert.Equal(new[] { aOptionNames[nBit] }, aOptionNames.Where(sName => Option(sName).Checked));
-				Assert.Equal(1 << nBit, encodeOptions.Invoke(theForm, null));
+				Assert.Equal(1 << nBit, CallForm("encodeOptions"));
 			}
 		}
 
@@ -255,24 +298,11 @@ namespace RegExBuilder.Tests
 		{
 			string sPath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			rtbRegex.Text = "a";
-			typeof(RegexForm).GetMethod("saveRegEx", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(theForm, new object[] { sPath });
+			CallForm("saveRegEx", sPath);
 			Assert.Equal("RegEx Builder", theForm.Text);
 
-			// A Save dialog would be a second open form; it is closed and noted.
-			bool bDialog = false;
-			EventHandler onIdle = (sender, e) =>
-			{
-				foreach (Form theDialog in Application.OpenForms.Cast<Form>().Where(f => f != theForm).ToArray())
-				{
-					bDialog = true;
-					theDialog.Close();
-				}
-			};
-			Application.Idle += onIdle;
 			rtbRegex.Text = "b";
-			Click("File", "Save");
-			Application.Idle -= onIdle;
-			Assert.False(bDialog);
+			Assert.Equal(0, Answer(() => Click("File", "Save")));
 			Assert.Equal("b", new RegExDoc(sPath).sRegEx);
 			File.Delete(sPath);
 		}
@@ -280,11 +310,25 @@ namespace RegExBuilder.Tests
 		[Fact]
 		public void ExamplesItemOpensThatFile()
 		{
+			string sSaved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			CallForm("saveRegEx", sSaved);
 			Click("Examples", "Lines Starting With The");
 			Assert.Equal(@"^the\b.*$", rtbRegex.Text);
 			Assert.True(Option("IgnoreCase").Checked && Option("Multiline").Checked);
 			Assert.Equal(new[] { "The cat sat.", "the dog ran.", "The end." }, MatchRows().Select(aRow => aRow[3]));
 			Assert.Equal("RegEx Builder", theForm.Text);
+
+			// Save asks for a name rather than writing the example over the file saved before.
+			Assert.Equal(1, Answer(() => Click("File", "Save"), DialogResult.Cancel));
+			Assert.Equal(@"\d+", new RegExDoc(sSaved).sRegEx);
+			File.Delete(sSaved);
+
+			// A file that fails to load leaves later edits marking the title.
+			string sPath = WriteDoc("a", "abc");
+			Assert.IsType<FormatException>(Record.Exception(() => CallForm("openRegEx", sPath)).InnerException);
+			File.Delete(sPath);
+			rtbRegex.Text = "y";
+			Assert.Equal("RegEx Builder*", theForm.Text);
 		}
 
 		[Fact]
@@ -294,6 +338,12 @@ namespace RegExBuilder.Tests
 			rtbRegex.Select(1, 0);
 			Click("Insert", "Insert Example Expression", "Default");
 			Assert.Equal(@"x\d+", rtbRegex.Text);
+
+			// An "@" in the stored regex is kept.
+			string sPath = WriteDoc("a@b", "0");
+			CallForm("InsertExpression", "file:" + sPath);
+			File.Delete(sPath);
+			Assert.Equal(@"x\d+a@b", rtbRegex.Text);
 		}
 
 		[Fact]
